@@ -218,6 +218,7 @@ namespace Md5Creator
                 System.IO.Stream s2 = wc1.OpenRead(@"http://verifier-updates.example/version.txt");
                 System.IO.StreamReader sr2 = new System.IO.StreamReader(s2);
                 textBox2.Text = sr2.ReadToEnd();          
+                sr2.Close();
             }
             catch
             {                
@@ -601,6 +602,95 @@ namespace Md5Creator
                 components.Dispose();
             }
             base.Dispose(disposing);
+        }
+
+        private const double KB = 1024, MB = 1048576, GB = 1073741824;
+        private static readonly string restoreFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Md5Creator");
+        private static readonly string pathFile = Path.Combine(restoreFolder, "path.txt"), nameFile = Path.Combine(restoreFolder, "name.txt");
+
+        private long FileLength()
+        {
+            return new FileInfo(FileTextBox.Text).Length;
+        }
+        private static string Amount(double bytes, double unit, string name)
+        {
+            return (bytes / unit).ToString("0.00") + " " + name;
+        }
+        private void GetFileSize()
+        {
+            label7.Text = FileLength() < GB ? Amount(FileLength(), MB, "MB") : Amount(FileLength(), GB, "GB");
+        }
+        private void FileSize1()
+        {
+            label24.Text = FileLength() < MB ? Amount(FileLength(), KB, "KB") : FileLength() < GB ? Amount(FileLength(), MB, "MB") : Amount(FileLength(), GB, "GB");
+        }
+        // the amount hashed so far, in the unit of label24: total for files under a MB, total1 under a GB, total2 above
+        private void total()
+        {
+            if (FileLength() < MB)
+            {
+                label23.Text = Amount(FileLength() * ProgressBar.Value / 100d, KB, "KB");
+            }
+        }
+        private void total1()
+        {
+            if (FileLength() >= MB && FileLength() < GB)
+            {
+                label23.Text = Amount(FileLength() * ProgressBar.Value / 100d, MB, "MB");
+            }
+        }
+        private void total2()
+        {
+            if (FileLength() >= GB)
+            {
+                label23.Text = Amount(FileLength() * ProgressBar.Value / 100d, GB, "GB");
+            }
+        }
+        private void Zbir()
+        {
+            int seconds;
+            secunde();
+            if (!int.TryParse(label19.Text, out seconds) || seconds < 1)
+            {
+                label19.Text = "1";
+            }
+        }
+        private void SumAndDisplay()
+        {
+            label15.Text = Amount(FileLength() / int.Parse(label19.Text), MB, "MB/s");
+            label15.Visible = true;
+            label16.Visible = true;
+        }
+
+        // the file of an aborted verification, kept for the restarted program
+        private void SaveToFile()
+        {
+            Directory.CreateDirectory(restoreFolder);
+            File.WriteAllText(pathFile, FileTextBox.Text);
+        }
+        private void SaveToFile1()
+        {
+            Directory.CreateDirectory(restoreFolder);
+            File.WriteAllText(nameFile, textBox4.Text);
+        }
+        private void Upis()
+        {
+            if (File.Exists(pathFile))
+            {
+                FileTextBox.Text = File.ReadAllText(pathFile);
+            }
+        }
+        private void Upis1()
+        {
+            if (File.Exists(nameFile))
+            {
+                textBox4.Text = File.ReadAllText(nameFile);
+            }
+        }
+        private void izadji()
+        {
+            File.Delete(pathFile);
+            File.Delete(nameFile);
         }
     }
 }

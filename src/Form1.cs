@@ -8,6 +8,8 @@ using System.Net.NetworkInformation;
 using System.Diagnostics;
 using System.Net;
 using System.ComponentModel;
+using System.Collections.Generic;
+using System.Linq;
 
 namespace Md5Creator
 {
@@ -77,6 +79,7 @@ namespace Md5Creator
             using (HashAlgorithm provider = SHA1.Create())
             {
                 long streamLength, totalBytesRead = 0;
+                int reported = -1; // a report for each new percentage only: one for each chunk floods the window
                 streamLength = stream.Length;
                 byte[] buffer = new byte[4096]; // read chunk of 4096 byte
                 int numRead = stream.Read(buffer, 0, buffer.Length);
@@ -101,7 +104,11 @@ namespace Md5Creator
                     {
                         provider.TransformBlock(oldBuffer, 0, bytesToRead, oldBuffer, 0);
                     }
-                    this.BackgroundWorker.ReportProgress((int)(totalBytesRead * 100d / streamLength));
+                    if (reported != (int)(totalBytesRead * 100d / streamLength))
+                    {
+                        reported = (int)(totalBytesRead * 100d / streamLength);
+                        this.BackgroundWorker.ReportProgress((int)(totalBytesRead * 100d / streamLength));
+                    }
                 } while (numRead != 0);
                 e.Result = provider.Hash;
             }
@@ -813,6 +820,7 @@ namespace Md5Creator
                     Stream stream = client.OpenRead("http://downloads.example/uploads/version.txt");
                     StreamReader reader = new StreamReader(stream);
                     textBox2.Text = reader.ReadToEnd();                   
+                    reader.Close();
                 }                                   
                 catch      
                 {
@@ -890,5 +898,117 @@ namespace Md5Creator
                 label7.Visible = true;
             }
         }    
+
+        private string[] onlineList, onlineList1, onlineList2, onlineList3;
+
+        // a file from the program's server; null when it can't be reached
+        private string ReadFromServer(string name)
+        {
+            if (NetworkInterface.GetIsNetworkAvailable())
+            {
+                try
+                {
+                    return new WebClient().DownloadString("http://downloads.example/uploads/" + name);
+                }
+                catch (WebException)
+                {
+                }
+            }
+            return null;
+        }
+        private void provjera()
+        {
+            string version = ReadFromServer("version.txt");
+            if (version != null && version != textBox3.Text)
+            {
+                timer3.Start();
+            }
+        }
+        private void online() { onlineList = (ReadFromServer("online.txt") ?? "").Split('\n'); }
+        private void online1() { onlineList1 = (ReadFromServer("online1.txt") ?? "").Split('\n'); }
+        private void online2() { onlineList2 = (ReadFromServer("online2.txt") ?? "").Split('\n'); }
+        private void online3() { onlineList3 = (ReadFromServer("online3.txt") ?? "").Split('\n'); }
+
+        // the lines of the built-in list (hashlist.txt beside the program) under [method]
+        private IEnumerable<string> BuiltIn(string method)
+        {
+            return File.ReadLines(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "hashlist.txt"))
+                .SkipWhile(line => line.Trim() != "[" + method + "]").Skip(1).TakeWhile(line => !line.Trim().StartsWith("["));
+        }
+        // a line "SHA-1 description" whose SHA-1 is the file's puts its description into textBox1
+        private void Compare(IEnumerable<string> list)
+        {
+            foreach (string line in list)
+            {
+                string[] entry = line.Trim().Split(new[] { ' ', '\t' }, 2);
+                if (entry.Length == 2 && entry[0].ToUpperInvariant() == txtSHA1HashData.Text)
+                {
+                    textBox1.Text = entry[1].Trim();
+                    lblTitle6.Text = "GENUINE (MSDN)";
+                }
+            }
+        }
+        private void Hashonline() { Compare(onlineList); }
+        private void Hashonline1() { Compare(onlineList1); }
+        private void Hashonline2() { Compare(onlineList2); }
+        private void Hashonline3() { Compare(onlineList3); }
+        private void Hash1() { Compare(BuiltIn("Hash1")); }
+        private void Hash1a() { Compare(BuiltIn("Hash1a")); }
+        private void Hash2() { Compare(BuiltIn("Hash2")); }
+        private void Hash3() { Compare(BuiltIn("Hash3")); }
+        private void Hash4() { Compare(BuiltIn("Hash4")); }
+        private void Hash5() { Compare(BuiltIn("Hash5")); }
+        private void Hash6() { Compare(BuiltIn("Hash6")); }
+        private void Hash7() { Compare(BuiltIn("Hash7")); }
+        private void Hash8() { Compare(BuiltIn("Hash8")); }
+        private void Hash9() { Compare(BuiltIn("Hash9")); }
+        private void Hash10() { Compare(BuiltIn("Hash10")); }
+        private void Hash11() { Compare(BuiltIn("Hash11")); }
+        private void Hash12() { Compare(BuiltIn("Hash12")); }
+        private void Hash13() { Compare(BuiltIn("Hash13")); }
+        private void Hash14() { Compare(BuiltIn("Hash14")); }
+        private void Hash15() { Compare(BuiltIn("Hash15")); }
+        private void Hash16() { Compare(BuiltIn("Hash16")); }
+        private void Hash17() { Compare(BuiltIn("Hash17")); }
+        private void Hash18() { Compare(BuiltIn("Hash18")); }
+        private void Hash19() { Compare(BuiltIn("Hash19")); }
+        private void Hash20() { Compare(BuiltIn("Hash20")); }
+        private void Hash21() { Compare(BuiltIn("Hash21")); }
+        private void Hash22() { Compare(BuiltIn("Hash22")); }
+        private void Hash23() { Compare(BuiltIn("Hash23")); }
+        private void Hash24() { Compare(BuiltIn("Hash24")); }
+        private void Hash25() { Compare(BuiltIn("Hash25")); }
+        private void Hash25a() { Compare(BuiltIn("Hash25a")); }
+        private void Hash26() { Compare(BuiltIn("Hash26")); }
+        private void Hash27() { Compare(BuiltIn("Hash27")); }
+        private void Hash28() { Compare(BuiltIn("Hash28")); }
+        private void Hash29() { Compare(BuiltIn("Hash29")); }
+        private void Hash30() { Compare(BuiltIn("Hash30")); }
+        private void Hash30a() { Compare(BuiltIn("Hash30a")); }
+        private void Hash31() { Compare(BuiltIn("Hash31")); }
+        private void Hash32() { Compare(BuiltIn("Hash32")); }
+        private void Hash33() { Compare(BuiltIn("Hash33")); }
+        private void Hash34() { Compare(BuiltIn("Hash34")); }
+        private void Hash35() { Compare(BuiltIn("Hash35")); }
+        private void Hash36() { Compare(BuiltIn("Hash36")); }
+        private void Hash37() { Compare(BuiltIn("Hash37")); }
+        private void Hash38() { Compare(BuiltIn("Hash38")); }
+        private void Hash39() { Compare(BuiltIn("Hash39")); }
+        private void Hash40() { Compare(BuiltIn("Hash40")); }
+        private void Hash41() { Compare(BuiltIn("Hash41")); }
+        private void Hash42() { Compare(BuiltIn("Hash42")); }
+        private void Hash43() { Compare(BuiltIn("Hash43")); }
+        private void Hash44() { Compare(BuiltIn("Hash44")); }
+        private void Hash45() { Compare(BuiltIn("Hash45")); }
+        private void Hash46() { Compare(BuiltIn("Hash46")); }
+        private void Hash47() { Compare(BuiltIn("Hash47")); }
+        private void Hash48() { Compare(BuiltIn("Hash48")); }
+        private void Hash49() { Compare(BuiltIn("Hash49")); }
+        private void Hash50() { Compare(BuiltIn("Hash50")); }
+        private void Hash51() { Compare(BuiltIn("Hash51")); }
+        private void Hash52() { Compare(BuiltIn("Hash52")); }
+        private void Hash52a() { Compare(BuiltIn("Hash52a")); }
+        private void Hash53() { Compare(BuiltIn("Hash53")); }
+        private void Hash54() { Compare(BuiltIn("Hash54")); }
     }
 }
