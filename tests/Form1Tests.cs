@@ -15,7 +15,7 @@ using Xunit;
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 // Drives the real Form1 under Xvfb; the program's server is the stand-in stubs/server.py, reached as the proxy.
-public class Form1Tests : IDisposable
+public class Form1Tests : IDisposable, IClassFixture<Form1Tests.ServerStandIn>
 {
     const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
     static readonly string Served = Path.Combine(Path.GetTempPath(), "md5creator-served");
@@ -24,21 +24,27 @@ public class Form1Tests : IDisposable
     readonly List<string> messages = new List<string>();
     readonly Form1 form;
 
-    static Form1Tests()
+    public class ServerStandIn : IDisposable
     {
-        string dir = AppDomain.CurrentDomain.BaseDirectory;
-        while (!Directory.Exists(Path.Combine(dir, "stubs")))
+        readonly Process server;
+
+        public ServerStandIn()
         {
-            dir = Path.GetDirectoryName(dir.TrimEnd('/'));
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            while (!Directory.Exists(Path.Combine(dir, "stubs")))
+            {
+                dir = Path.GetDirectoryName(dir.TrimEnd('/'));
+            }
+            server = Process.Start(new ProcessStartInfo("python3", $"\"{dir}/stubs/server.py\" {Port} \"{Served}\"") { UseShellExecute = false });
+            WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + Port);
+            for (int tries = 0; tries < 100; tries++)
+            {
+                try { new TcpClient("127.0.0.1", Port).Close(); break; }
+                catch (SocketException) { Thread.Sleep(100); }
+            }
         }
-        Process server = Process.Start(new ProcessStartInfo("python3", $"\"{dir}/stubs/server.py\" {Port} \"{Served}\"") { UseShellExecute = false });
-        AppDomain.CurrentDomain.ProcessExit += (s, e) => server.Kill();
-        WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + Port);
-        for (int tries = 0; tries < 100; tries++)
-        {
-            try { new TcpClient("127.0.0.1", Port).Close(); break; }
-            catch (SocketException) { Thread.Sleep(100); }
-        }
+
+        public void Dispose() => server.Kill();
     }
 
     public Form1Tests()
