@@ -618,32 +618,37 @@ namespace Md5Creator
         }
         private void GetFileSize()
         {
-            label7.Text = FileLength() < GB ? Amount(FileLength(), MB, "MB") : Amount(FileLength(), GB, "GB");
+            long size = FileLength();
+            label7.Text = size < GB ? Amount(size, MB, "MB") : Amount(size, GB, "GB");
         }
         private void FileSize1()
         {
-            label24.Text = FileLength() < MB ? Amount(FileLength(), KB, "KB") : FileLength() < GB ? Amount(FileLength(), MB, "MB") : Amount(FileLength(), GB, "GB");
+            long size = FileLength();
+            label24.Text = size < MB ? Amount(size, KB, "KB") : size < GB ? Amount(size, MB, "MB") : Amount(size, GB, "GB");
         }
         // the amount hashed so far, in the unit of label24: total for files under a MB, total1 under a GB, total2 above
         private void total()
         {
-            if (FileLength() < MB)
+            long size = FileLength();
+            if (size < MB)
             {
-                label23.Text = Amount(FileLength() * ProgressBar.Value / 100d, KB, "KB");
+                label23.Text = Amount(size * ProgressBar.Value / 100d, KB, "KB");
             }
         }
         private void total1()
         {
-            if (FileLength() >= MB && FileLength() < GB)
+            long size = FileLength();
+            if (size >= MB && size < GB)
             {
-                label23.Text = Amount(FileLength() * ProgressBar.Value / 100d, MB, "MB");
+                label23.Text = Amount(size * ProgressBar.Value / 100d, MB, "MB");
             }
         }
         private void total2()
         {
-            if (FileLength() >= GB)
+            long size = FileLength();
+            if (size >= GB)
             {
-                label23.Text = Amount(FileLength() * ProgressBar.Value / 100d, GB, "GB");
+                label23.Text = Amount(size * ProgressBar.Value / 100d, GB, "GB");
             }
         }
         private void Zbir()
