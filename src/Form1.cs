@@ -104,7 +104,7 @@ namespace Md5Creator
                     {
                         provider.TransformBlock(oldBuffer, 0, bytesToRead, oldBuffer, 0);
                     }
-                    if (reported != (int)(totalBytesRead * 100d / streamLength))
+                    if (streamLength > 0 && reported != (int)(totalBytesRead * 100d / streamLength))
                     {
                         reported = (int)(totalBytesRead * 100d / streamLength);
                         this.BackgroundWorker.ReportProgress((int)(totalBytesRead * 100d / streamLength));
@@ -117,6 +117,31 @@ namespace Md5Creator
         {
             if (e.Cancelled)
             {               
+            }
+            else if (e.Error != null)
+            {
+                timer2.Stop(); timer4.Stop(); timer5.Stop(); mytimer.Stop(); stopWatch.Stop();
+                Application.UseWaitCursor = false;
+                this.ControlBox = true;
+                button1.Visible = false;
+                btnClear.Text = "Delete";
+                panel2.Visible = false;
+                label3.Visible = false;
+                label10.Visible = false;
+                label11.Visible = false;
+                mylabel.Visible = false;
+                label23.Visible = false;
+                label25.Visible = false;
+                textBox6.Visible = false;
+                ProgressBar.Visible = false;
+                SelectFileButton.Enabled = true;
+                fajlToolStripMenuItem.Enabled = true;
+                helpPomoćToolStripMenuItem.Enabled = true;
+                newVersionToolStripMenuItem.Enabled = true;
+                GenerateHashButton.Enabled = File.Exists(this.FileTextBox.Text);
+                verifyiso.Enabled = File.Exists(this.FileTextBox.Text);
+                MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
+                xDialog.MsgBox.Show("Verification is not possible!\r\n" + e.Error.Message, this.Text, xDialog.MsgBox.Buttons.OK, xDialog.MsgBox.Icon.Info);
             }
             else
             {

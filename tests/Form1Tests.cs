@@ -22,7 +22,20 @@ public class Form1Tests : IDisposable, IClassFixture<Form1Tests.ServerStandIn>
     static readonly int Port = FreePort();
     readonly string file = Path.GetTempFileName();
     readonly List<string> messages = new List<string>();
+    readonly Posted posted = new Posted();
     readonly Form1 form;
+
+    // Keeps what a handler that a worker or a download posts back throws: Mono drops it, .NET would report it.
+    class Posted : SynchronizationContext
+    {
+        readonly SynchronizationContext forms = new WindowsFormsSynchronizationContext();
+        public readonly List<Exception> Errors = new List<Exception>();
+
+        public override void Post(SendOrPostCallback callback, object state) =>
+            forms.Post(s => { try { callback(s); } catch (Exception e) { Errors.Add(e); } }, state);
+
+        public override SynchronizationContext CreateCopy() => this;
+    }
 
     public class ServerStandIn : IDisposable
     {
@@ -53,7 +66,7 @@ public class Form1Tests : IDisposable, IClassFixture<Form1Tests.ServerStandIn>
         Serve("verifier-updates.example/version.txt", "7.5.7");
         Serve("downloads.example/uploads/online2.txt", "");
         File.WriteAllBytes(file, Enumerable.Range(0, 300000).Select(i => (byte)i).ToArray());
-        SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+        SynchronizationContext.SetSynchronizationContext(posted);
         form = new Form1();
         form.Show();
     }
@@ -122,6 +135,7 @@ public class Form1Tests : IDisposable, IClassFixture<Form1Tests.ServerStandIn>
         Get<TextBox>("FileTextBox").Text = file;
         Get<Button>("GenerateHashButton").PerformClick();
         Pump(() => Get<Button>("btnClear").Text == "Delete" && !Get<ProgressBar>("ProgressBar").Visible);
+        Assert.Empty(posted.Errors);
     }
 
     string Sha1()
@@ -152,6 +166,27 @@ public class Form1Tests : IDisposable, IClassFixture<Form1Tests.ServerStandIn>
         Assert.Equal(Sha1(), Get<TextBox>("txtSHA1HashData").Text);
         Assert.True(Get<Label>("lblTitle5").Visible);
         Assert.Equal("NOT GENUINE (MSDN)", Get<Label>("lblTitle5").Text);
+    }
+
+    [Fact]
+    public void EmptyFileIsVerified()
+    {
+        File.WriteAllBytes(file, new byte[0]);
+        Verify();
+        Assert.Equal(Sha1(), Get<TextBox>("txtSHA1HashData").Text);
+    }
+
+    [Fact]
+    public void FileGoneBeforeVerifyEndsTheVerificationWithAMessage()
+    {
+        Get<TextBox>("FileTextBox").Text = file;
+        File.Delete(file);
+        Answer(null, "OK");
+        Get<Button>("GenerateHashButton").PerformClick();
+        Pump(() => messages.Count == 1);
+        Assert.StartsWith("Verification is not possible!", messages[0]);
+        Assert.Equal("Delete", Get<Button>("btnClear").Text);
+        Assert.True(Get<Button>("SelectFileButton").Enabled);
     }
 
     [Theory]
