@@ -817,11 +817,13 @@ namespace Md5Creator
         }
         private void Completed(object sender, AsyncCompletedEventArgs e)
         {           
-            if (new System.IO.FileInfo("Windows and Office Genuine ISO Verifier.rar").Length == 0)                
+            if (e.Error != null || new System.IO.FileInfo("Windows and Office Genuine ISO Verifier.rar").Length == 0)                
             {
                 MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
                 xDialog.MsgBox.Show("Download is not possible!\r\nCheck your connection.", this.Text, xDialog.MsgBox.Buttons.OK, xDialog.MsgBox.Icon.Info);
                 
+                ProgressBar.Visible = false;
+                enable();
                 label3.Visible = false;
                 label10.Visible = false;
             }

@@ -307,6 +307,22 @@ public class Form1Tests : IDisposable, IClassFixture<Form1Tests.ServerStandIn>
     }
 
     [Fact]
+    public void DownloadThatCannotBeWrittenSaysSo()
+    {
+        Serve("downloads.example/uploads/version.txt", "7.6.0");
+        File.Delete("Windows and Office Genuine ISO Verifier.rar");
+        Directory.CreateDirectory("Windows and Office Genuine ISO Verifier.rar");
+        Answer(null, "Yes", "OK");
+        try
+        {
+            Get<ToolStripMenuItem>("checkForTheLatestVersionToolStripMenuItem").PerformClick();
+            Pump(() => messages.Count == 2 || posted.Errors.Any());
+        }
+        finally { Directory.Delete("Windows and Office Genuine ISO Verifier.rar"); }
+        Assert.Equal("Download is not possible!\r\nCheck your connection.", messages.Last());
+    }
+
+    [Fact]
     public void CheckIsNotPossibleWithoutTheServer()
     {
         WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:" + FreePort());
