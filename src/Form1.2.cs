@@ -586,12 +586,10 @@ namespace Md5Creator
 
         private void pictureBox6_MouseHover(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip(); 
             tp.SetToolTip(this.pictureBox6, "Jane Doe - Riverton");
         }       
         private void pictureBox6_MouseLeave(object sender, EventArgs e)
         {
-            ToolTip tp = new ToolTip();
             tp.SetToolTip(this.pictureBox6, "");
         }      
 

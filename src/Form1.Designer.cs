@@ -76,6 +76,7 @@ namespace Md5Creator
             this.timer4 = new System.Windows.Forms.Timer(this.components);
             this.timer5 = new System.Windows.Forms.Timer(this.components);
             this.mytimer = new System.Windows.Forms.Timer(this.components);
+            this.tp = new System.Windows.Forms.ToolTip(this.components);
             this.BackgroundWorker = new System.ComponentModel.BackgroundWorker();
             this.OpenFileDialog = new System.Windows.Forms.OpenFileDialog();
             this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
@@ -366,6 +367,7 @@ namespace Md5Creator
         private System.Windows.Forms.Panel panel2, panel3, panel5, panel6;
         private System.Windows.Forms.PictureBox pictureBox1, pictureBox2, pictureBox6;
         private System.Windows.Forms.Timer timer1, timer2, timer3, timer4, timer5, mytimer;
+        private System.Windows.Forms.ToolTip tp;
         private System.ComponentModel.BackgroundWorker BackgroundWorker;
         private System.Windows.Forms.OpenFileDialog OpenFileDialog;
         private System.Windows.Forms.SaveFileDialog saveFileDialog1;
