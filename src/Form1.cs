@@ -138,8 +138,7 @@ namespace Md5Creator
                 fajlToolStripMenuItem.Enabled = true;
                 helpPomoćToolStripMenuItem.Enabled = true;
                 newVersionToolStripMenuItem.Enabled = true;
-                GenerateHashButton.Enabled = File.Exists(this.FileTextBox.Text);
-                verifyiso.Enabled = File.Exists(this.FileTextBox.Text);
+                FileTextBox_TextChanged(this, EventArgs.Empty);
                 MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
                 xDialog.MsgBox.Show("Verification is not possible!\r\n" + e.Error.Message, this.Text, xDialog.MsgBox.Buttons.OK, xDialog.MsgBox.Icon.Info);
             }
