@@ -237,7 +237,7 @@ namespace Md5Creator
             else if (textBox2.Text != textBox3.Text)
             {
                 MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
-                DialogResult r = xDialog.MsgBox.Show("New Version of the Windows and Office Genuine Iso Verifier is Available!\r\nDo you want to download the latest version?", "Download\r\n| " + textBox2.Text.ToString() + " |  Size 1.62 MB", xDialog.MsgBox.Buttons.YesNo, xDialog.MsgBox.Icon.Question);
+                DialogResult r = xDialog.MsgBox.Show("New Version of the Windows and Office Genuine Iso Verifier is Available!\r\nDo you want to download the latest version?", "Download\r\n| " + textBox2.Text + " |  Size 1.62 MB", xDialog.MsgBox.Buttons.YesNo, xDialog.MsgBox.Icon.Question);
                 if (r == DialogResult.Yes)
                 {                   
                     Download();

@@ -107,7 +107,7 @@ namespace Md5Creator
                     if (streamLength > 0 && reported != (int)(totalBytesRead * 100d / streamLength))
                     {
                         reported = (int)(totalBytesRead * 100d / streamLength);
-                        this.BackgroundWorker.ReportProgress((int)(totalBytesRead * 100d / streamLength));
+                        this.BackgroundWorker.ReportProgress(reported);
                     }
                 } while (numRead != 0);
                 e.Result = provider.Hash;
@@ -527,10 +527,7 @@ namespace Md5Creator
             {
                 FileTextBox.Text = OpenFileDialog.FileName;
                 textBox4.Text = Path.GetFileName(OpenFileDialog.FileName);               
-                string path = OpenFileDialog.FileName;
-                string safePath = OpenFileDialog.SafeFileName; // onaj sto je "select a file"
-                string dodaj1 = path;
-                textBox2.Text = path;                
+                textBox2.Text = OpenFileDialog.FileName;
                 FileSize1();
                 GetFileSize();
                 txtSHA1HashData.Text = "";
@@ -863,7 +860,7 @@ namespace Md5Creator
                 else if (textBox2.Text != textBox3.Text)
                 {
                     MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
-                    DialogResult result = xDialog.MsgBox.Show("New Version of the Windows and Office Genuine Iso Verifier is Available!\r\nDo you want to download the latest version?", "Download\r\n| " + textBox2.Text.ToString() + " |  Size 1.63 MB", xDialog.MsgBox.Buttons.YesNo, xDialog.MsgBox.Icon.Question);
+                    DialogResult result = xDialog.MsgBox.Show("New Version of the Windows and Office Genuine Iso Verifier is Available!\r\nDo you want to download the latest version?", "Download\r\n| " + textBox2.Text + " |  Size 1.63 MB", xDialog.MsgBox.Buttons.YesNo, xDialog.MsgBox.Icon.Question);
                     if (result == DialogResult.Yes)
                     {
                         Download();                                                                    
@@ -908,10 +905,7 @@ namespace Md5Creator
             {
                 FileTextBox.Text = OpenFileDialog.FileName;
                 textBox4.Text = Path.GetFileName(OpenFileDialog.FileName);
-                string path = OpenFileDialog.FileName;
-                string safePath = OpenFileDialog.SafeFileName; // onaj sto je "select a file"
-                string dodaj1 = path;
-                textBox2.Text = path;
+                textBox2.Text = OpenFileDialog.FileName;
                 FileSize1();
                 GetFileSize();
                 txtSHA1HashData.Text = "";
