@@ -4,7 +4,7 @@ namespace Md5Creator
     {
         private System.ComponentModel.IContainer components = null;
         private System.Diagnostics.Stopwatch stopWatch;
-        private string temp;
+        private string savedResult;
 
         public Form1()
         {

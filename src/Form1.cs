@@ -620,7 +620,7 @@ namespace Md5Creator
         }
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (temp != textBox4.Text && temp != txtSHA1HashData.Text)
+            if (savedResult != textBox4.Text && savedResult != txtSHA1HashData.Text)
             {
                 MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
                 DialogResult result = xDialog.MsgBox.Show("Do you want to exit?", "Exit", xDialog.MsgBox.Buttons.YesNo, xDialog.MsgBox.Icon.Question);
@@ -710,8 +710,8 @@ namespace Md5Creator
                     resultSaver.Write("Date and time of verification:  ");
                     resultSaver.Write(label12.Text);                   
                     textBox1.Focus();                  
-                    temp = textBox4.Text;
-                    temp = txtSHA1HashData.Text;
+                    savedResult = textBox4.Text;
+                    savedResult = txtSHA1HashData.Text;
                     textBox1.Select(0, 0);
                     MsgBoxHelper.PrepToCenterMsgBoxOnForm(this);
                     xDialog.MsgBox.Show("Result of verification have been saved!", Text, xDialog.MsgBox.Buttons.OK, xDialog.MsgBox.Icon.Info);                   
